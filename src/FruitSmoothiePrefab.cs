@@ -1,0 +1,43 @@
+using BepInEx;
+using BepInEx.Configuration;
+using UnityEngine;
+using JotunnLib.Entities;
+using JotunnLib.Utils;
+   
+
+namespace MasterChef
+{
+    /// <summary>
+    /// Drink cloned from Tankard, then set as a consumable with food values.
+    /// </summary>
+    public class FruitSmoothiePrefab : PrefabConfig
+    {
+        public FruitSmoothiePrefab() : base("FruitSmoothie", "Tankard") { }
+        public override void Register()
+        {
+            ItemDrop itemDrop = base.Prefab.GetComponent<ItemDrop>();
+            itemDrop.m_itemData.m_shared.m_itemType = ItemDrop.ItemData.ItemType.Consumable;
+            itemDrop.m_itemData.m_shared.m_name = "水果冰沙";
+            itemDrop.m_itemData.m_shared.m_description = "美味！";
+            // Points the drop back at this clone so a dropped stack stays FruitSmoothie and does
+            // not become a tankard.
+            itemDrop.m_itemData.m_dropPrefab = base.Prefab;
+            itemDrop.m_itemData.m_shared.m_weight = 1f;
+            itemDrop.m_itemData.m_shared.m_maxStackSize = 20;
+            itemDrop.m_itemData.m_shared.m_variants = 1;
+            itemDrop.m_itemData.m_shared.m_food = 50f;
+            itemDrop.m_itemData.m_shared.m_foodStamina = 70f;
+            itemDrop.m_itemData.m_shared.m_foodBurnTime = 1800f;
+            itemDrop.m_itemData.m_shared.m_foodRegen = 4f;
+            // The 0-255 channels are divided by 255 for Unity's 0-1 Color; 232/255 is about 0.91
+            // red.
+            itemDrop.m_itemData.m_shared.m_foodColor = new Color(232 / 255.0f, 96 / 255.0f, 60 / 255.0f);
+                
+
+            Texture2D texture2D = AssetUtils.LoadTexture("MasterChef/Assets/fruitsmoothie-sprite.png");
+            // The rect covers the whole texture, so a texture of any size is used as the icon.
+            Sprite sprite = Sprite.Create(texture2D, new Rect(0f, 0f, texture2D.width, texture2D.height), Vector2.zero);
+            itemDrop.m_itemData.m_shared.m_icons[0] = sprite;
+        }
+    }
+}
