@@ -95,7 +95,7 @@ namespace JotunnLib.Utils
 {
     public static class AssetUtils
     {
-        // Reads a PNG under the plugins folder; its width and height stand in its IHDR chunk.
+        // Reads a PNG under the plugins folder; its width and height are read from its IHDR chunk.
         public static Texture2D LoadTexture(string path)
         {
             byte[] png = File.ReadAllBytes(Path.Combine(Paths.PluginPath, path));
