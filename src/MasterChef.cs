@@ -201,8 +201,7 @@ namespace MasterChef
                 }
             });
 
-            // The honey sandwich is registered as an item and crafted here. Its prefab class is
-            // not among the files shown.
+            // The honey sandwich is registered as an item and crafted here.
             ObjectManager.Instance.RegisterRecipe(new RecipeConfig
             {
                 Name = "Recipe_HoneySandwich", // Name must be unique so it does not interfere with other mods
