@@ -38,10 +38,10 @@ namespace MasterChef
 
             // Only the first MeshRenderer found in the clone's hierarchy gets the new texture.
             MeshRenderer meshRenderer = base.Prefab.GetComponentInChildren<MeshRenderer>();
-            Texture2D texture2D2 = AssetUtils.LoadTexture("MasterChef/Assets/carrotbutter-texture.png");
+            Texture2D worldTexture = AssetUtils.LoadTexture("MasterChef/Assets/carrotbutter-texture.png");
             // Reading .material gives this renderer its own material instance, so the new texture
             // is set there and not on a shared material.
-            meshRenderer.material.mainTexture = texture2D2;
+            meshRenderer.material.mainTexture = worldTexture;
         }
     }
 }
