@@ -2,7 +2,6 @@ using BepInEx;
 using UnityEngine;
 using JotunnLib.Entities;
 using JotunnLib.Managers;
-using static ItemSets;
 using System;
 
 namespace MasterChef

@@ -39,10 +39,6 @@ public class ItemDrop : MonoBehaviour
     }
 }
 
-public class ItemSets
-{
-}
-
 public class CraftingStation : MonoBehaviour
 {
 }
